@@ -484,6 +484,7 @@ namespace ErpElratra
                         _el.AppendLine("L");
                         _el.AppendLine("Nepodařilo se ověřit podpis osobním certifikátem");
                         _el.AppendLine(rav.ToString());
+                        WriteToLog(_el.ToString());
 
                     }
                     break;
@@ -614,7 +615,7 @@ namespace ErpElratra
             SUKL.LekarData val = SUKL.LekarData.GetInstance();
             val.ReadConfig();
             string path = val.LekarICP + ".cis";
-            FtpWebRequest ftpWebRequest = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.15:65021/" + path);
+            FtpWebRequest ftpWebRequest = (FtpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["FtpServer"] + path);
             ftpWebRequest.Method = "STOR";
             ftpWebRequest.Credentials = new NetworkCredential("<FTP_USER>", "<FTP_PASSWORD>");
             try

@@ -1022,8 +1022,8 @@ namespace SUKL
             }
 
             // The signed text is deserialized back into the proxy type so the web-service call can
-            // send it. Fields that the proxy type does not map, which may include the Signature
-            // element, do not survive this round trip.
+            // send it. The Signature element maps to the proxy type's Signature member, so it
+            // reaches the server unchanged.
             using (TextReader _tr = new StringReader(PodpisXmlSH256(_res, _signX509)))
             {
                 return (ErpLekar.zruseni_dokladu_dotaz_type)_FormatterReq.Deserialize(_tr);

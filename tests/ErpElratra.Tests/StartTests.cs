@@ -1,0 +1,25 @@
+using Xunit;
+
+namespace ErpElratra.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void NoLetterReportsTheFrameworkVersion()
+        {
+            var run = new ProgramRun("start");
+            run.Start();
+            string log = run.Read("erre.log");
+            Assert.Contains("Program je napsán pro Framework 4.6.2", log);
+            Assert.Contains(".NET Framework Version 4.5 or later is not detected.", log);
+        }
+
+        [Fact]
+        public void WrongLetterIsLogged()
+        {
+            var run = new ProgramRun("wrong");
+            run.Start("X");
+            Assert.Contains("Nesprávně zadaný parametr", run.Read("erre.log"));
+        }
+    }
+}
