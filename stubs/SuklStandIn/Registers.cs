@@ -281,10 +281,12 @@ public class Registers
         return odpoved;
     }
 
-    /// <summary>A one-page PDF with the given lines in Helvetica.</summary>
+    /// <summary>A one-page PDF with the given lines in Helvetica (WinAnsi; other letters lose their accents).</summary>
     static byte[] Pdf(IEnumerable<string> radky)
     {
-        string Esc(string s) => s.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
+        string Esc(string s) => new string(s.Normalize(NormalizationForm.FormD)
+                .Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark).ToArray())
+            .Normalize(NormalizationForm.FormC).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
         var obsah = new StringBuilder("BT /F1 12 Tf 50 790 Td 18 TL\n");
         foreach (var r in radky) obsah.Append('(').Append(Esc(r)).Append(") Tj T*\n");
         obsah.Append("ET");
@@ -329,8 +331,8 @@ public class Registers
         {
             Doklad = new Cuep.ulozeni_dokladu_doklad_odpoved_type { ID_Dokladu = id },
             ZpravaOdpoved = new Cuep.zprava_odpoved_type { ID_Zpravy = dotaz.Zprava.ID_Zpravy, Prijato = DateTime.Now, ID_Podani = Guid.NewGuid().ToString().ToUpper() },
-            Chyba = polozky.Where(p => string.IsNullOrEmpty(p.Kod))
-                .Select(p => new Cuep.chyba_type { Popis = "Položka " + p.Nazev + " nemá kód zdravotnického prostředku.", Doporuceni = "Doplňte kód SÚKL prostředku." })
+            Chyba = polozky.Select((p, i) => (p, i)).Where(x => string.IsNullOrEmpty(x.p.Kod))
+                .Select(x => new Cuep.chyba_type { Popis = "Položka " + (x.i + 1) + " nemá kód zdravotnického prostředku.", Doporuceni = "Doplňte kód SÚKL prostředku." })
                 .ToArray()
         };
     }

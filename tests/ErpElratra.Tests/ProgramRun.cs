@@ -27,6 +27,11 @@ namespace ErpElratra.Tests
             foreach (string cert in new[] { "SuklCertifikat.p12", "LekarCertifikat.pfx" })
                 if (File.Exists(Path.Combine(Generated, cert)))
                     File.Copy(Path.Combine(Generated, cert), Path.Combine(Folder, cert));
+            // A patient of its own, so that what other runs stored in the stand-in does not count here
+            string patient = "Novák-" + Path.GetFileName(Folder);
+            SetField("erre.erp", 16, patient);
+            SetField("erre.ock", 5, patient, 65001);
+            SetField("erre.lez", 6, patient);
             string config = Path.Combine(Folder, "ErpElratra.exe.config");
             File.WriteAllText(config, File.ReadAllText(config).Replace("ftp://203.0.113.15:65021/", "ftp://127.0.0.1:2121/"));
         }
@@ -42,9 +47,11 @@ namespace ErpElratra.Tests
         public string PathOf(string file) => Path.Combine(Folder, file);
 
         /// <summary>Starts `mono ErpElratra.exe letter` in the folder and waits for it to end.</summary>
-        public void Start(string letter = null)
+        public void Start(string letter = null) => StartExe("ErpElratra.exe" + (letter == null ? "" : " " + letter));
+
+        public void StartExe(string commandLine)
         {
-            var info = new ProcessStartInfo("mono", "ErpElratra.exe" + (letter == null ? "" : " " + letter))
+            var info = new ProcessStartInfo("mono", commandLine)
             {
                 WorkingDirectory = Folder,
                 UseShellExecute = false,
@@ -60,7 +67,7 @@ namespace ErpElratra.Tests
                 if (!p.WaitForExit(120000))
                 {
                     p.Kill();
-                    throw new TimeoutException("ErpElratra.exe " + letter + " did not end");
+                    throw new TimeoutException(commandLine + " did not end");
                 }
             }
         }
@@ -69,7 +76,16 @@ namespace ErpElratra.Tests
         public string Read(string file) =>
             File.Exists(PathOf(file)) ? File.ReadAllText(PathOf(file), file == "erre.log" ? Encoding.GetEncoding(852) : Encoding.UTF8) : "";
 
-        public void Write(string file, string text, int codePage = 852) =>
-            File.WriteAllText(PathOf(file), text, Encoding.GetEncoding(codePage));
+        /// <summary>Sets field <paramref name="index"/> of the one-line, '|'-separated input file.</summary>
+        public void SetField(string file, int index, string value, int codePage = 852)
+        {
+            var encoding = codePage == 65001 ? new UTF8Encoding(false) : Encoding.GetEncoding(codePage);
+            string[] fields = File.ReadAllText(PathOf(file), encoding).TrimEnd('\r', '\n').Split('|');
+            fields[index] = value;
+            File.WriteAllText(PathOf(file), string.Join("|", fields), encoding);
+        }
+
+        /// <summary>Field <paramref name="index"/> of line <paramref name="line"/> of an answer file.</summary>
+        public string Field(string file, int index, int line = 0) => Read(file).Split('\n')[line].TrimEnd('\r').Split('|')[index];
     }
 }
