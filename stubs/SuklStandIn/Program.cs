@@ -48,7 +48,7 @@ public static class Program
                 envelope.LoadXml(text);
                 var body = (XmlElement)envelope.GetElementsByTagName("Body", Soap)[0];
                 var request = body.ChildNodes.OfType<XmlElement>().First();
-                var (name, value) = registers.Handle(ctx.Request.Host.Host, request);
+                var (name, value) = registers.Handle(request);
                 answer = Envelope(w => new XmlSerializer(value.GetType(), new XmlRootAttribute(name) { Namespace = request.NamespaceURI })
                     .Serialize(w, value));
             }

@@ -49,7 +49,7 @@ public class Registers
     }
 
     /// <summary>Does the operation whose body element is given; returns the response element's name and value.</summary>
-    public (string, object) Handle(string host, XmlElement request)
+    public (string, object) Handle(XmlElement request)
     {
         lock (_lock)
         {
@@ -151,7 +151,7 @@ public class Registers
                     DatumVystaveni = p.Doklad.DatumVystaveni,
                     HVLPReg = lp.HVLPReg == null ? null : new Lz.lz_hvlp_type { Nazev = lp.HVLPReg.Nazev, Sila = lp.HVLPReg.Sila, Baleni = lp.HVLPReg.Baleni },
                     HVLPNereg = lp.HVLPNereg == null ? null : new Lz.lz_hvlp_type { Nazev = lp.HVLPNereg.Nazev, Sila = lp.HVLPNereg.Sila, Baleni = lp.HVLPNereg.Baleni },
-                    IPLP = lp.IPLP == null ? null : new Lz.lz_iplp_type { Nazev = lp.IPLP.Nazev, Forma = lp.IPLP.PostupPripravy },
+                    IPLP = lp.IPLP == null ? null : new Lz.lz_iplp_type { Nazev = lp.IPLP.Nazev },
                     Mnozstvi = lp.Mnozstvi,
                     Opakovani = p.Doklad.Opakovani,
                     OpakovaniSpecified = p.Doklad.OpakovaniSpecified
