@@ -10,16 +10,6 @@ namespace ErpElratra.Tests
     /// <summary>Jobs of the e-prescription register (ERP) and the medication record (LZ), and printing.</summary>
     public class PrescriptionTests
     {
-        [Theory]
-        [InlineData("P")]
-        [InlineData("G")]
-        public void PingAnswers(string letter)
-        {
-            var run = new ProgramRun("ping" + letter);
-            run.Start(letter);
-            Assert.Contains(letter + "\nPing OK", run.Read("erre.log").Replace("\r", ""));
-        }
-
         [Fact]
         public void SignedPingWithTheDoctorsCertificateIsAccepted()
         {

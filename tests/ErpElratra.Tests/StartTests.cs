@@ -14,6 +14,19 @@ namespace ErpElratra.Tests
             Assert.Contains(".NET Framework Version 4.5 or later is not detected.", log);
         }
 
+        /// <summary>The pings of ČUZO, ERP, LZ and CUEP common, against the stand-ins.</summary>
+        [Theory]
+        [InlineData("A")]
+        [InlineData("P")]
+        [InlineData("G")]
+        [InlineData("I")]
+        public void PingAnswers(string letter)
+        {
+            var run = new ProgramRun("ping" + letter);
+            run.Start(letter);
+            Assert.Contains(letter + "\nPing OK", run.Read("erre.log").Replace("\r", ""));
+        }
+
         [Fact]
         public void WrongLetterIsLogged()
         {

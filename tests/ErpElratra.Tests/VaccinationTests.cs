@@ -13,14 +13,6 @@ namespace ErpElratra.Tests
         const int IdDokladu = 32, IdPodani = 33, IdPripravy = 34;
 
         [Fact]
-        public void PingAnswers()
-        {
-            var run = new ProgramRun("pingA");
-            run.Start("A");
-            Assert.Contains("A\nPing OK", run.Read("erre.log").Replace("\r", ""));
-        }
-
-        [Fact]
         public void PreparationGivesIdAndDoses()
         {
             var run = new ProgramRun("prepare");

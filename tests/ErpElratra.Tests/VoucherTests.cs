@@ -7,14 +7,6 @@ namespace ErpElratra.Tests
     public class VoucherTests
     {
         [Fact]
-        public void PingAnswers()
-        {
-            var run = new ProgramRun("pingI");
-            run.Start("I");
-            Assert.Contains("I\nPing OK", run.Read("erre.log").Replace("\r", ""));
-        }
-
-        [Fact]
         public void SignedPingIsAccepted()
         {
             var run = new ProgramRun("pingZ");
