@@ -54,7 +54,7 @@ namespace SUKL
             {
                 if (addA)
                 {
-                    byte b = Convert.ToByte(Convert.ToInt32(AR2[i]) - 16);
+                    byte b = (byte)(AR2[i] - 16);
                     AR2[i] = b;
                     addA = false;
                 }
@@ -87,7 +87,7 @@ namespace SUKL
             {
                 if (addA)
                 {
-                    byte b = Convert.ToByte(Convert.ToInt32(AR2[i]) + 16);
+                    byte b = (byte)(AR2[i] + 16);
                     AR2[i] = b;
                     addA = false;
                 }
@@ -120,7 +120,7 @@ namespace SUKL
                 MyPrice.CurrencyDecimalSeparator = ".";
                 char[] delimitersMyChar = "|".ToCharArray();
                 StreamReader Myfile = new StreamReader(F.FullName.ToString(), Encoding.GetEncoding(852));
-                string[] textLine = Decrypt(Myfile.ReadLine()).Split(delimitersMyChar);
+                string[] textLine = Decrypt(Myfile.ReadToEnd()).Split(delimitersMyChar);
                 Myfile.Close();
                 NapnitConf(textLine);
             }

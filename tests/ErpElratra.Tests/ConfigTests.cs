@@ -21,6 +21,18 @@ namespace ErpElratra.Tests
         }
 
         [Fact]
+        public void ConfigWithCzechLettersSurvivesEncryption()
+        {
+            var run = new ProgramRun("cry-czech");
+            run.SetField("erre.cfg", 9, "Ordinace lékaře Olomouc");
+            string uploaded = Path.Combine(ProgramRun.Generated, "ftp", "12345678.cis");
+            run.Start("C");
+            File.Delete(uploaded);
+            run.Start("C");
+            Assert.Equal("Ordinace lékaře Olomouc|+420601234567", File.ReadAllText(uploaded, Encoding.Unicode));
+        }
+
+        [Fact]
         public void IncompleteConfigIsLogged()
         {
             var run = new ProgramRun("incomplete");
