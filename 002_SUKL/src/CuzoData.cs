@@ -302,7 +302,7 @@ namespace SUKL
 
                 _sarze = textLine[17];
                 _mj = textLine[18];
-                _mnoz = textLine[19] != string.Empty ? Convert.ToDecimal(textLine[19]) : 0;
+                _mnoz = textLine[19] != string.Empty ? Convert.ToDecimal(textLine[19].Replace(",", "."), MyPrice) : 0;
                 _poradi = textLine[20];
                 if (textLine[21] != string.Empty)
                 {

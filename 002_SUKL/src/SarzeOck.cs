@@ -139,7 +139,8 @@ namespace SUKL
                 // without any log entry.
                 using (WebResponse respErr = we.Response)
                 {
-                    if (respErr != null)
+                    // WResponse has already read and logged the body of an HTTP error
+                    if (respErr != null && we.Status != WebExceptionStatus.ProtocolError)
                     {
                         using (var sr = new StreamReader(respErr.GetResponseStream()))
                         {
@@ -188,7 +189,8 @@ namespace SUKL
             {
                 using (WebResponse respErr = we.Response)
                 {
-                    if (respErr != null)
+                    // WResponse has already read and logged the body of an HTTP error
+                    if (respErr != null && we.Status != WebExceptionStatus.ProtocolError)
                     {
                         using (var sr = new StreamReader(respErr.GetResponseStream()))
                         {

@@ -147,8 +147,12 @@ namespace SUKL
                 return _LZService.NacistLekovyZaznam(NacistLekovyZaznamLekarDotaz());
 
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                _log = new StringBuilder();
+                _log.AppendLine("SUKL.LZClass.ReadLZ");
+                _log.AppendLine(e.ToString());
+                File.WriteAllText("erre.log", _log.ToString(), Encoding.GetEncoding(852));
                 return null;
             }
 

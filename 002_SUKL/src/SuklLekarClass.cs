@@ -337,8 +337,7 @@ namespace SUKL
 
         /// <summary>
         /// Returns the first line of erre.prn split on '|', or null if the file is absent or the
-        /// line does not have exactly 16 fields. Reading an empty file, where ReadLine returns
-        /// null, throws here.
+        /// line does not have exactly 16 fields, as for an empty file.
         /// </summary>
         private string[] PrnConfRead()
         {
@@ -356,7 +355,7 @@ namespace SUKL
                 string _radek1 = _r.ReadLine();
                 _r.Close();
 
-                _retval = _radek1.Split(_splitter);
+                _retval = (_radek1 ?? string.Empty).Split(_splitter);
                 if (_retval.Length != 16)
                 {
                     return null;
@@ -806,9 +805,8 @@ namespace SUKL
 				ErpLekar.slozka_iplp_predpis_type _l = new ErpLekar.slozka_iplp_predpis_type();
 
 				_l.Nazev = _ret[0];
-				// The decimal point is replaced by a comma, so parsing depends on a culture that
-				// uses the comma as decimal separator. Example: "1.5" becomes 1,5.
-				_l.Mnozstvi = Convert.ToDecimal(_ret[1].Replace(".", ","));
+				// A decimal comma is read as a point, whatever the culture. Example: "1,5" becomes 1.5.
+				_l.Mnozstvi = Convert.ToDecimal(_ret[1].Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
 
 				// Unit "G" (any case) gives grams and a 7-character code becomes Surovina.
 				// Anything else gives pieces and a 7-character code becomes HVLPReg. Codes of any
@@ -1119,8 +1117,8 @@ namespace SUKL
 
 			doc.LoadXml(xmlString);
 
-			// A null certificate is only logged here. Execution goes on, and the X509Certificate2
-			// constructor below then throws to the caller.
+			// A null certificate is logged here and the XML goes back unsigned, so the register
+			// answers with a SOAP fault that the caller logs.
 			if (_cert == null)
 			{
 				_log.AppendLine("SUKL.SuklLekarClass.PodpisXML");
@@ -1129,6 +1127,7 @@ namespace SUKL
 				_log.AppendLine("Zkontrolujte, zda máte nainstalovány aktualizace WINDOWS");
 
                 File.WriteAllText("erre.log", _log.ToString(), System.Text.Encoding.GetEncoding(852));
+				return xmlString;
 			}
 
 			//zacatek pres podepsani

@@ -229,8 +229,11 @@ namespace SUKL
                 _cuzoData.ReadPacientOckovanifromTxt();
                 return _CuzoService.ZrusitZaznamOckovani(ZrusitOckovaniSignature());
             }
-            catch
+            catch (Exception e)
             {
+                _log = new StringBuilder();
+                _log.AppendLine(e.ToString());
+                File.WriteAllText("erre.log", _log.ToString(), Encoding.GetEncoding(852));
                 return null;
             }
         }

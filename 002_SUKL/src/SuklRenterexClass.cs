@@ -608,6 +608,7 @@ namespace SUKL
                 _log.AppendLine("Nebyl předán certifikát.");
                 _log.AppendLine("Zkontrolujte, zda máte nainstalovány aktualizace WINDOWS");
                 File.WriteAllText("erre.log", _log.ToString(), Encoding.GetEncoding(852));
+                return xmlString;
             }
 
             X509Certificate2 cert = new X509Certificate2(_cert);

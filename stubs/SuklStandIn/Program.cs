@@ -33,7 +33,9 @@ public static class Program
         });
         var app = builder.Build();
         app.MapGet("/vakciny/sarze", () => Results.Content(registers.SarzeJson(null), "application/json"));
-        app.MapGet("/vakciny/sarze/{kod}", (string kod) => Results.Content(registers.SarzeJson(kod), "application/json"));
+        app.MapGet("/vakciny/sarze/{kod}", (string kod) => registers.SarzeJson(kod) is string json
+            ? Results.Content(json, "application/json")
+            : Results.NotFound(new { chyba = "Kód SÚKL " + kod + " nemá v přehledu žádnou šarži." }));
         app.MapGet("/zpcis/{file}", (string file) =>
             file == "dlp_lecivepripravky.csv" || file == "hvlp.csv"
                 ? Results.File(Path.Combine(data, file), "text/csv")

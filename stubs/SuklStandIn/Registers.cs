@@ -39,13 +39,13 @@ public class Registers
 
     static string NewId(int length) => Convert.ToHexString(Guid.NewGuid().ToByteArray())[..length];
 
-    /// <summary>Answers prehledy's GET vakciny/sarze[/{code}].</summary>
+    /// <summary>Answers prehledy's GET vakciny/sarze[/{code}]; null for a code with no batch.</summary>
     public string SarzeJson(string kod)
     {
         var data = _vakciny.Where(v => kod == null || v.Kod == kod)
             .Select(v => new { kodSUKL = v.Kod, nazev = v.Nazev, sarze = v.Sarze, propustenoDne = v.Propusteno, expirace = v.Expirace })
             .ToList();
-        return JsonSerializer.Serialize(new { data, celkem = data.Count });
+        return kod != null && data.Count == 0 ? null : JsonSerializer.Serialize(new { data, celkem = data.Count });
     }
 
     /// <summary>Does the operation whose body element is given; returns the response element's name and value.</summary>

@@ -18,11 +18,15 @@ namespace ErpElratra.Tests
             Assert.Contains("Test osobního certifikátu OK", run.Read("erre.log"));
         }
 
-        [Fact]
-        public void CertificateThatTheCaDidNotIssueFailsTheSignatureTest()
+        [Theory]
+        [InlineData("SelfSigned.pfx")]
+        [InlineData(null)]
+        public void CertificateMissingOrNotFromTheCaFailsTheSignatureTest(string certificate)
         {
             var run = new ProgramRun("selfsigned");
-            File.Copy(Path.Combine(ProgramRun.Generated, "SelfSigned.pfx"), run.PathOf("LekarCertifikat.pfx"), true);
+            File.Delete(run.PathOf("LekarCertifikat.pfx"));
+            if (certificate != null)
+                File.Copy(Path.Combine(ProgramRun.Generated, certificate), run.PathOf("LekarCertifikat.pfx"));
             run.Start("L");
             Assert.Contains("Nepodařilo se ověřit podpis osobním certifikátem", run.Read("erre.log"));
         }

@@ -54,10 +54,13 @@ namespace ErpElratra.Tests
             Assert.Equal(12, Record(run).Length);
         }
 
-        [Fact]
-        public void RecordIsReadBack()
+        [Theory]
+        [InlineData("0,3")]
+        [InlineData("0.3")]
+        public void RecordIsReadBack(string quantity)
         {
             var run = new ProgramRun("read");
+            run.SetField("erre.ock", 19, quantity, 65001);
             string id = Record(run);
             run.Start("B");
             string msg = run.Read("ock.msg");
@@ -103,17 +106,22 @@ namespace ErpElratra.Tests
             Assert.DoesNotContain("AB0001", csv);
         }
 
-        [Fact]
-        public void BatchesOfOneVaccineThroughTheLibrary()
+        [Theory]
+        [InlineData("0027123", "0027123|BOOSTRIX|AB5678|31.12.2034")]
+        [InlineData("9999999", "")]
+        public void BatchesOfOneVaccineThroughTheLibrary(string code, string csv)
         {
             // The practice program calls SarzeOck.GetSarze from its own exe beside SUKL.dll
             var run = new ProgramRun("batchcode");
             var options = new CompilerParameters(new[] { run.PathOf("SUKL.dll") }, run.PathOf("Sarze.exe")) { GenerateExecutable = true };
             var result = new CSharpCodeProvider().CompileAssemblyFromSource(options,
-                "class P { static void Main() { new SUKL.SarzeOck().GetSarze(\"0027123\"); } }");
+                "class P { static void Main() { new SUKL.SarzeOck().GetSarze(\"" + code + "\"); System.IO.File.WriteAllText(\"returned\", \"\"); } }");
             Assert.Empty(result.Errors);
             run.StartExe("Sarze.exe");
-            Assert.Equal("0027123|BOOSTRIX|AB5678|31.12.2034", run.Read("eO_sarze.csv").Trim());
+            Assert.True(File.Exists(run.PathOf("returned")));
+            Assert.Equal(csv, run.Read("eO_sarze.csv").Trim());
+            // An unknown code is answered with an HTTP error, which goes to erre.log
+            Assert.Equal(csv == "", run.Read("erre.log").Contains(code));
         }
     }
 }
