@@ -78,8 +78,13 @@ namespace ErpElratra
                             SUKL.SarzeOck _so = new SUKL.SarzeOck();
                             _so.GetSarzeAll();
                         }
-                        catch
-                        {}
+                        catch (Exception rav)
+                        {
+                            StringBuilder _el = new StringBuilder();
+                            _el.AppendLine("H");
+                            _el.AppendLine(rav.ToString());
+                            WriteToLog(_el.ToString());
+                        }
 
                     break;
                 case "F":
@@ -462,7 +467,11 @@ namespace ErpElratra
                     }
                     catch (Exception rav)
                     {
-                        rav.ToString();
+                        StringBuilder _el = new StringBuilder();
+                        _el.AppendLine("N");
+                        _el.AppendLine("Nepodařilo se nacist LZ");
+                        _el.AppendLine(rav.ToString());
+                        WriteToLog(_el.ToString());
 
                     }
                     break;
