@@ -19,7 +19,7 @@ namespace ErpElratra.Tests
         {
             Folder = Path.Combine(Path.GetTempPath(), "erre-tests", name + "-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(Folder);
-            string build = Path.Combine(Root, "001_ErpElratra", "bin", "Debug", "net48");
+            string build = Path.Combine(Root, "ErpElratra", "bin", "Debug", "net48");
             foreach (string f in Directory.GetFiles(build))
                 File.Copy(f, Path.Combine(Folder, Path.GetFileName(f)));
             foreach (string f in Directory.GetFiles(Path.Combine(Root, "stubs", "samples")))
