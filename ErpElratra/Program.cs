@@ -26,9 +26,7 @@ namespace ErpElratra
         private static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
         static void Main(string[] args)
         {
-            Process currentProcess;
-            currentProcess = Process.GetCurrentProcess();
-            ShowWindow(currentProcess.MainWindowHandle, 0);
+            ShowWindow(Process.GetCurrentProcess().MainWindowHandle, 0);
             System.Timers.Timer TimeoutTime = new System.Timers.Timer();
             TimeoutTime.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
             // 20 sekund od odeslani vypsat info
@@ -97,7 +95,7 @@ namespace ErpElratra
                         {
                             SUKL.CuzoLekar.stazeni_souboru_odpoved_type _odpoved1 =
                                 (SUKL.CuzoLekar.stazeni_souboru_odpoved_type)_next1;
-                            System.IO.File.WriteAllText("ock.msg", _odpoved1.ZpravaOdpoved.Prijato + "|" + ((SUKL.CuzoLekar.zprava_type)_odpoved1.ZpravaOdpoved).ID_Zpravy + "|" + _odpoved1.ZpravaOdpoved.ID_Podani + "|"  + "Ockovani.pdf");
+                            System.IO.File.WriteAllText("ock.msg", _odpoved1.ZpravaOdpoved.Prijato + "|" + _odpoved1.ZpravaOdpoved.ID_Zpravy + "|" + _odpoved1.ZpravaOdpoved.ID_Podani + "|"  + "Ockovani.pdf");
                             FileStream _binaryfile = new FileStream("Ockovani.pdf", System.IO.FileMode.Create);
                             _binaryfile.Write(_odpoved1.Doklad, 0, _odpoved1.Doklad.Length);
                             _binaryfile.Close();
@@ -125,7 +123,7 @@ namespace ErpElratra
                                 (SUKL.CuzoLekar.nacteni_ockovani_odpoved_type)_next2;
                             StringBuilder _s = new StringBuilder();
                             _s.AppendLine(_odpoved2.ZpravaOdpoved.Prijato + "|" + _odpoved2.Doklad.ID_Dokladu + "|" +
-                                          ((SUKL.CuzoLekar.zprava_type)_odpoved2.ZpravaOdpoved).ID_Zpravy + "|" +
+                                          _odpoved2.ZpravaOdpoved.ID_Zpravy + "|" +
                                           _odpoved2.ZpravaOdpoved.ID_Podani);
                             _s.AppendLine(_odpoved2.ZpravaOdpoved.Aplikace);
                             _s.AppendLine("Datum aplikace: " + _odpoved2.Doklad.DatumAplikace.ToString("dd/MM/yyyy"));
@@ -134,18 +132,18 @@ namespace ErpElratra
                             _s.AppendLine(_odpoved2.Doklad.Kod + " " + _odpoved2.Doklad.Nazev+ " " + _odpoved2.Doklad.Sarze + " " + _odpoved2.Doklad.Mnozstvi);
                             for (int p = 0; p < _odpoved2.Doklad.Davka.Length; p++)
                             {
-                                SUKL.CuzoLekar.ockovani_davka_doklad_type _name = _odpoved2.Doklad.Davka[p];
-                                _s.AppendLine("Nemoc: " + _name.Onemocneni);
-                                _s.AppendLine("Pořadí dávky: " + _name.PoradiDavky);
-                                if (_name.DatumPristiDavkyOdSpecified)
+                                SUKL.CuzoLekar.ockovani_davka_doklad_type _davka = _odpoved2.Doklad.Davka[p];
+                                _s.AppendLine("Nemoc: " + _davka.Onemocneni);
+                                _s.AppendLine("Pořadí dávky: " + _davka.PoradiDavky);
+                                if (_davka.DatumPristiDavkyOdSpecified)
                                 {
                                     _s.AppendLine("Příští dávka od: " +
-                                                  _name.DatumPristiDavkyOd.ToString("dd/MM/yyyy"));
+                                                  _davka.DatumPristiDavkyOd.ToString("dd/MM/yyyy"));
                                 }
-                                if (_name.DatumPristiDavkyDoSpecified)
+                                if (_davka.DatumPristiDavkyDoSpecified)
                                 {
                                     _s.AppendLine("Příští dávka do: " +
-                                                  _name.DatumPristiDavkyDo.ToString("dd/MM/yyyy"));
+                                                  _davka.DatumPristiDavkyDo.ToString("dd/MM/yyyy"));
                                 }
                             }
                             _s.AppendLine("Očkovací schéma: " + _odpoved2.Doklad.OckovaciSchema);
@@ -174,20 +172,20 @@ namespace ErpElratra
                             SUKL.CuzoLekar.zruseni_dokladu_odpoved_type _odpoved3 =
                                 (SUKL.CuzoLekar.zruseni_dokladu_odpoved_type)_next3;
                             System.IO.File.WriteAllText("ock.msg", _odpoved3.ZpravaOdpoved.Prijato + "|" + _odpoved3.Doklad.ID_Dokladu + "|" +
-                                          ((SUKL.CuzoLekar.zprava_type)_odpoved3.ZpravaOdpoved).ID_Zpravy + "|" +
+                                          _odpoved3.ZpravaOdpoved.ID_Zpravy + "|" +
                                           _odpoved3.ZpravaOdpoved.ID_Podani);
                             if (_odpoved3.Chyba != null)
                             {
                                 StringBuilder _s = new StringBuilder();
                                 _s.AppendLine(_odpoved3.ZpravaOdpoved.Prijato + "|" + _odpoved3.Doklad.ID_Dokladu + "|" +
-                                              ((SUKL.CuzoLekar.zprava_type)_odpoved3.ZpravaOdpoved).ID_Zpravy + "|" +
+                                              _odpoved3.ZpravaOdpoved.ID_Zpravy + "|" +
                                               _odpoved3.ZpravaOdpoved.ID_Podani);
                                 _s.AppendLine("CHYBA");
                                 for (int i = 0; i < _odpoved3.Chyba.Length; i++)
                                 {
-                                    SUKL.CuzoLekar.chyba_type _name = _odpoved3.Chyba[i];
-                                    _s.AppendLine(_name.Popis);
-                                    _s.AppendLine(_name.Doporuceni);
+                                    SUKL.CuzoLekar.chyba_type _chyba = _odpoved3.Chyba[i];
+                                    _s.AppendLine(_chyba.Popis);
+                                    _s.AppendLine(_chyba.Doporuceni);
                                 }
                                 _s.AppendLine(" CHYBA KONEC");
                                 System.IO.File.WriteAllText("ock.msg", _s.ToString());
@@ -218,15 +216,15 @@ namespace ErpElratra
                                 (SUKL.CuzoLekar.priprava_ockovani_odpoved_type)_next4;
                             StringBuilder _s = new StringBuilder();
                             _s.AppendLine(_odpoved4.ZpravaOdpoved.Prijato + "|" + _odpoved4.Doklad.ID_Pripravy + "|" +
-                                          _odpoved4.ZpravaOdpoved.ID_Podani + "|" + ((SUKL.CuzoLekar.zprava_type)_odpoved4.ZpravaOdpoved).ID_Zpravy);
+                                          _odpoved4.ZpravaOdpoved.ID_Podani + "|" + _odpoved4.ZpravaOdpoved.ID_Zpravy);
                             _s.AppendLine("CHYBA");
                             if (_odpoved4.Chyba != null)
                             {
                                 for (int i = 0; i < _odpoved4.Chyba.Length; i++)
                                 {
-                                    SUKL.CuzoLekar.chyba_type _name = _odpoved4.Chyba[i];
-                                    _s.AppendLine(_name.Popis);
-                                    _s.AppendLine(_name.Doporuceni);
+                                    SUKL.CuzoLekar.chyba_type _chyba = _odpoved4.Chyba[i];
+                                    _s.AppendLine(_chyba.Popis);
+                                    _s.AppendLine(_chyba.Doporuceni);
                                 }
                             }
                             _s.AppendLine("CHYBA KONEC");
@@ -235,8 +233,8 @@ namespace ErpElratra
                             {
                                 for (int i = 0; i < _odpoved4.Doklad.Davka.Length; i++)
                                 {
-                                    SUKL.CuzoLekar.ockovani_davka_doklad_type _name = _odpoved4.Doklad.Davka[i];
-                                    _s.AppendLine(_name.Onemocneni + "|" + _name.PoradiDavky);
+                                    SUKL.CuzoLekar.ockovani_davka_doklad_type _davka = _odpoved4.Doklad.Davka[i];
+                                    _s.AppendLine(_davka.Onemocneni + "|" + _davka.PoradiDavky);
                                 }
                             }
                             _s.AppendLine("DAVKA KONEC");
@@ -268,7 +266,7 @@ namespace ErpElratra
                         {
                             SUKL.CuzoLekar.ulozeni_dokladu_odpoved_type _odpoved5 =
                                 (SUKL.CuzoLekar.ulozeni_dokladu_odpoved_type)_next5;
-                            System.IO.File.WriteAllText("ock.msg", _odpoved5.ZpravaOdpoved.Prijato + "|" + _odpoved5.Doklad.ID_Dokladu + "|" + ((SUKL.CuzoLekar.zprava_type)_odpoved5.ZpravaOdpoved).ID_Zpravy+ "|" + _odpoved5.ZpravaOdpoved.ID_Podani);
+                            System.IO.File.WriteAllText("ock.msg", _odpoved5.ZpravaOdpoved.Prijato + "|" + _odpoved5.Doklad.ID_Dokladu + "|" + _odpoved5.ZpravaOdpoved.ID_Zpravy+ "|" + _odpoved5.ZpravaOdpoved.ID_Podani);
                         }
                     }
                     catch (System.Web.Services.Protocols.SoapException rav)
@@ -381,8 +379,8 @@ namespace ErpElratra
                 case "Z":
                     try
                     {
-                        Object _ping_g = SuklRenterexClass.GetInstanceRenterex().GetPingZEP();
-                        if (_ping_g != null)
+                        Object _ping_z = SuklRenterexClass.GetInstanceRenterex().GetPingZEP();
+                        if (_ping_z != null)
                         {
                             StringBuilder _s = new StringBuilder();
                             _s.AppendLine("Z");
@@ -421,7 +419,6 @@ namespace ErpElratra
                             SUKL.LZerpSUKL.NacistLekovyZaznamOdpoved _odpoved =
                                 (SUKL.LZerpSUKL.NacistLekovyZaznamOdpoved)_next;
                             SUKL.LZerpSUKL.zprava_odpoved_type _Zpr = _odpoved.Zprava;
-                            SUKL.LZerpSUKL.lz_nacteni_doklad_type _Doklad = _odpoved.Doklad;
                             SUKL.LZerpSUKL.lz_nacteni_predepsany_lp_erp_type[] _Predpis = _odpoved.Doklad.PredpisSeznam;
                             StringBuilder _s = new StringBuilder();
                             _s.AppendLine(_Zpr.Verze + "|" + _Zpr.ID_Podani + "|" + _Zpr.ID_Zpravy);
@@ -505,9 +502,9 @@ namespace ErpElratra
                         Object _next = SuklLekarClass.GetInstanceErp().ZalozPredpis();
                         if (_next != null)
                         {
-                            SUKL.ErpLekar.ulozeni_dokladu_odpoved_type _name =
+                            SUKL.ErpLekar.ulozeni_dokladu_odpoved_type _odpoved =
                                 (SUKL.ErpLekar.ulozeni_dokladu_odpoved_type)_next;
-                            System.IO.File.WriteAllText("erre.msg", _name.Doklad.ID_Dokladu + "|" + _name.Zprava.ID_Podani);
+                            System.IO.File.WriteAllText("erre.msg", _odpoved.Doklad.ID_Dokladu + "|" + _odpoved.Zprava.ID_Podani);
                         }
                     }
                     catch (System.Web.Services.Protocols.SoapException rav)
@@ -528,15 +525,15 @@ namespace ErpElratra
                         Object _next = SuklRenterexClass.GetInstanceRenterex().ZalozPoukaz();
                         if (_next != null)
                         {
-                            SUKL.RenterexLekar.ulozeni_dokladu_odpoved_type _name =
+                            SUKL.RenterexLekar.ulozeni_dokladu_odpoved_type _odpoved =
                                 (SUKL.RenterexLekar.ulozeni_dokladu_odpoved_type)_next;
                             string  _s ="\n";
-                            if(_name.Chyba != null && _name.Chyba.Length > 0)
-                                foreach (SUKL.RenterexLekar.chyba_type _c in _name.Chyba )
+                            if(_odpoved.Chyba != null && _odpoved.Chyba.Length > 0)
+                                foreach (SUKL.RenterexLekar.chyba_type _c in _odpoved.Chyba )
                                 {
                                     _s = _s + _c.Popis + "||" + _c.Doporuceni + "\n";
                                 }
-                            System.IO.File.WriteAllText("epo.msg", _name.Doklad.ID_Dokladu + "|" + _name.ZpravaOdpoved.ID_Podani + _s);
+                            System.IO.File.WriteAllText("epo.msg", _odpoved.Doklad.ID_Dokladu + "|" + _odpoved.ZpravaOdpoved.ID_Podani + _s);
                         }
                     }
                     catch (System.Web.Services.Protocols.SoapException rav)
@@ -555,9 +552,9 @@ namespace ErpElratra
                         Object _next = SuklLekarClass.GetInstanceErp().ZrusPredpis();
                         if (_next != null)
                         {
-                            SUKL.ErpLekar.ulozeni_dokladu_odpoved_type _name =
+                            SUKL.ErpLekar.ulozeni_dokladu_odpoved_type _odpoved =
                                 (SUKL.ErpLekar.ulozeni_dokladu_odpoved_type)_next;
-                            System.IO.File.WriteAllText("erre.msg", _name.Doklad.ID_Dokladu + "|" + _name.Zprava.ID_Podani);
+                            System.IO.File.WriteAllText("erre.msg", _odpoved.Doklad.ID_Dokladu + "|" + _odpoved.Zprava.ID_Podani);
                         }
                     }
                     catch (System.Web.Services.Protocols.SoapException rav)
@@ -621,20 +618,20 @@ namespace ErpElratra
         }
         private static void SendFtpInfo()
         {
-            SUKL.LekarData val = SUKL.LekarData.GetInstance();
-            val.ReadConfig();
-            string path = val.LekarICP + ".cis";
+            SUKL.LekarData _cnf = SUKL.LekarData.GetInstance();
+            _cnf.ReadConfig();
+            string path = _cnf.LekarICP + ".cis";
             FtpWebRequest ftpWebRequest = (FtpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["FtpServer"] + path);
             ftpWebRequest.Method = "STOR";
             ftpWebRequest.Credentials = new NetworkCredential("<FTP_USER>", "<FTP_PASSWORD>");
             try
             {
-                byte[] array = new UnicodeEncoding().GetBytes(val.LekarPracoviste + "|" + val.LekarTelefon);
-                ftpWebRequest.ContentLength = array.Length;
+                byte[] _obsah = new UnicodeEncoding().GetBytes(_cnf.LekarPracoviste + "|" + _cnf.LekarTelefon);
+                ftpWebRequest.ContentLength = _obsah.Length;
                 Stream requestStream = ftpWebRequest.GetRequestStream();
-                requestStream.Write(array, 0, array.Length);
+                requestStream.Write(_obsah, 0, _obsah.Length);
                 requestStream.Close();
-                ((FtpWebResponse)ftpWebRequest.GetResponse()).Close();
+                ftpWebRequest.GetResponse().Close();
             }
             catch
             {
@@ -643,9 +640,9 @@ namespace ErpElratra
 
         private static void AktualizaceCis()
         {
-            System.Threading.Thread w12 = new System.Threading.Thread(new System.Threading.ThreadStart(SendFtpInfo));
-            w12.Start();
-            w12.Join();
+            System.Threading.Thread tFtp = new System.Threading.Thread(new System.Threading.ThreadStart(SendFtpInfo));
+            tFtp.Start();
+            tFtp.Join();
             System.Threading.Thread tDLP = new System.Threading.Thread(new System.Threading.ThreadStart(LoadDLP)); 
             System.Threading.Thread tHVLP = new System.Threading.Thread(new System.Threading.ThreadStart(LoadHVLP));
 
@@ -659,14 +656,14 @@ namespace ErpElratra
         private static void LoadDLP()
         {
             System.Net.WebClient _down = new System.Net.WebClient();
-            string exePath = "";
+            string _url = "";
             try
             {
 
               
-                exePath = "http://www.codelists.example/zpcis/dlp_lecivepripravky.csv";
-                var _uri = new Uri(exePath);
-                _down.DownloadFile(exePath,"dlp_lecivepripravky.csv"  );
+                _url = "http://www.codelists.example/zpcis/dlp_lecivepripravky.csv";
+                var _uri = new Uri(_url);
+                _down.DownloadFile(_url,"dlp_lecivepripravky.csv"  );
             }
             catch
             {
@@ -680,14 +677,14 @@ namespace ErpElratra
         private static void LoadHVLP()
         {
             System.Net.WebClient _down = new System.Net.WebClient();
-            string exePath = "";
+            string _url = "";
             try
             {
 
               
-                exePath = "http://www.codelists.example/zpcis/hvlp.csv";
-                var _uri = new Uri(exePath);
-                _down.DownloadFile(exePath,"hvlp.csv"  );
+                _url = "http://www.codelists.example/zpcis/hvlp.csv";
+                var _uri = new Uri(_url);
+                _down.DownloadFile(_url,"hvlp.csv"  );
             }
             catch
             {
@@ -851,7 +848,7 @@ namespace ErpElratra
                     ShowWindow(hWnd, 0); // 0 = SW_HIDE  
                 else
                     //Show window again  
-                    ShowWindow(hWnd, 1);//1 = SW_SHOWNORMA  
+                    ShowWindow(hWnd, 1);//1 = SW_SHOWNORMAL 
             }
         }
         private static string CheckFor45PlusVersion(int releaseKey)
