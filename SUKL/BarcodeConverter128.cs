@@ -4,8 +4,8 @@ namespace SUKL
     {
         public static string StringToBarcode(string value)
         {
-            int c, l, s, sum;
-            bool mode = true, chk1 = true;
+            int c, l, sum;
+            bool isTableB = true, isValid = true;
             string c128 = string.Empty;
             // Check the input is valid                
             if (value.Length > 0)
@@ -15,17 +15,17 @@ namespace SUKL
                     c = char.Parse(value.Substring(x, 1));
                     if (c < 32 || c > 126)
                     {
-                        chk1 = false;
+                        isValid = false;
                         break;
                     }
                 }
-                if (chk1)
+                if (isValid)
                 {
                     int i = 0;
                     while (i < value.Length)
                     {
                         // Start Mode
-                        if (mode)
+                        if (isTableB)
                         {
                             // Check for long strings of numbers
                             if (i == 0 || i + 4 == value.Length)
@@ -43,25 +43,25 @@ namespace SUKL
                                 if (i == 0)
                                 {
                                     // Start Code C
-                                    c128 = 'Í'.ToString();
+                                    c128 = "Í";
                                 }
                                 else
                                 {
                                     // Code C
                                     c128 = c128 + "Ç";
                                 }
-                                mode = false;
+                                isTableB = false;
                             }
                             else
                             {
                                 if (i == 0)
                                 {
                                     // Start Code B
-                                    c128 = 'Ì'.ToString();
+                                    c128 = "Ì";
                                 }
                             }
                         }
-                        if (!mode)
+                        if (!isTableB)
                         {
                             // Mode C is for numbers only
                             l = 2;
@@ -84,10 +84,10 @@ namespace SUKL
                             else
                             {
                                 c128 = c128 + "È";
-                                mode = true;
+                                isTableB = true;
                             }
                         }
-                        if (mode)
+                        if (isTableB)
                         {
                             // Mode B for text
                             c128 = c128 + value.Substring(i, 1);

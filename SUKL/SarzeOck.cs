@@ -100,7 +100,7 @@ namespace SUKL
         /// </summary>
         public void GetSarze(string _sukl)
         {
-            object responseFromServer = null;
+            string responseFromServer = null;
             string url = string.Empty;
 
             url = GetUrl() + @"vakciny/sarze/" + _sukl;
@@ -113,7 +113,7 @@ namespace SUKL
                     {
                         responseFromServer = sr.ReadToEnd();
                     }
-                    Sarze sr1 = JsonConvert.DeserializeObject<Sarze>(responseFromServer.ToString());
+                    Sarze sr1 = JsonConvert.DeserializeObject<Sarze>(responseFromServer);
                     if (sr1.celkem > 0)
                     {
                         StringBuilder sarze = new StringBuilder();
@@ -145,7 +145,7 @@ namespace SUKL
                         using (var sr = new StreamReader(respErr.GetResponseStream()))
                         {
                             responseFromServer = sr.ReadToEnd();
-                            File.WriteAllText("erre.log", responseFromServer.ToString(), Encoding.GetEncoding(852));
+                            File.WriteAllText("erre.log", responseFromServer, Encoding.GetEncoding(852));
                         }
                     }
                 }
@@ -157,7 +157,7 @@ namespace SUKL
         /// </summary>
         public void GetSarzeAll()
         {
-            object responseFromServer = null;
+            string responseFromServer = null;
             string url = string.Empty;
 
             url = GetUrl() + @"vakciny/sarze";
@@ -170,7 +170,7 @@ namespace SUKL
                     {
                         responseFromServer = sr.ReadToEnd();
                     }
-                    AllSarze sr1 = JsonConvert.DeserializeObject<AllSarze>(responseFromServer.ToString());
+                    AllSarze sr1 = JsonConvert.DeserializeObject<AllSarze>(responseFromServer);
                     if (sr1.celkem > 0)
                     {
                         StringBuilder sarze = new StringBuilder();
@@ -195,7 +195,7 @@ namespace SUKL
                         using (var sr = new StreamReader(respErr.GetResponseStream()))
                         {
                             responseFromServer = sr.ReadToEnd();
-                            File.WriteAllText("erre.log", responseFromServer.ToString(), Encoding.GetEncoding(852));
+                            File.WriteAllText("erre.log", responseFromServer, Encoding.GetEncoding(852));
                         }
                     }
                 }

@@ -19,7 +19,7 @@ namespace SUKL
 
         private static LekarData _conf;
         private static CUERLekarService _LZService;
-        private LezData _erpData;
+        private LezData _lezData;
        
         private static SuklLZClass _serviceLZ = null;
         private static object _serviceLock = new object();
@@ -141,8 +141,8 @@ namespace SUKL
             {
                 // The patient data is reloaded from the text source on every query, so each call
                 // uses the current patient rather than the previous one.
-                _erpData = new LezData();
-                _erpData.ReadPacientLZfromTXT();
+                _lezData = new LezData();
+                _lezData.ReadPacientLZfromTXT();
                 
                 return _LZService.NacistLekovyZaznam(NacistLekovyZaznamLekarDotaz());
 
@@ -181,8 +181,8 @@ namespace SUKL
 
             return new jmeno_osoby_type
             {
-                Jmena = _erpData.PacientJmeno,
-                Prijmeni = _erpData.PacientPrijmeni
+                Jmena = _lezData.PacientJmeno,
+                Prijmeni = _lezData.PacientPrijmeni
 
             };
 
@@ -193,70 +193,70 @@ namespace SUKL
 
             return new adresa_type
             {
-                NazevObce = _erpData.PacientNazevObce,
-                NazevUlice = _erpData.PacientNazevUlice,
-                CisloOrientacni = _erpData.PacientCisOr,
-                PSC = _erpData.PacientPSC
+                NazevObce = _lezData.PacientNazevObce,
+                NazevUlice = _lezData.PacientNazevUlice,
+                CisloOrientacni = _lezData.PacientCisOr,
+                PSC = _lezData.PacientPSC
             };
         }
 
         private totoznost_type PacientTotoznost()
         {
 
-            totoznost_type val = new totoznost_type
+            totoznost_type tozn = new totoznost_type
             {
                 Jmeno = Jmeno()
 
             };
             // The identification mode selects which patient fields are sent: ECD sends a document,
             // JPDN sends the birth date, and JPDNA sends the birth date and address.
-            switch (_erpData.PacientTypZtotozneni)
+            switch (_lezData.PacientTypZtotozneni)
             {
                 case "ECD":
 
                     // Each ...Specified flag must be set, or the serializer omits the matching
                     // value type from the request.
-                    val.ROBSpecified = true;
-                    val.ROB = rob_ztotozneni.ECD;
-                    val.DruhDokladu = _erpData.PacientTypDokladu;
-                    val.CisloDokladu = _erpData.PacientCisloDokladu;
+                    tozn.ROBSpecified = true;
+                    tozn.ROB = rob_ztotozneni.ECD;
+                    tozn.DruhDokladu = _lezData.PacientTypDokladu;
+                    tozn.CisloDokladu = _lezData.PacientCisloDokladu;
 
 
                     break;
                 case "JPDN":
 
-                    val.ROBSpecified = true;
-                    val.ROB = rob_ztotozneni.JPDN;
+                    tozn.ROBSpecified = true;
+                    tozn.ROB = rob_ztotozneni.JPDN;
 
-                    val.DatumNarozeniSpecified = true;
-                    val.DatumNarozeni = _erpData.PacientNarozen;
+                    tozn.DatumNarozeniSpecified = true;
+                    tozn.DatumNarozeni = _lezData.PacientNarozen;
 
                     break;
                 case "JPDNA":
 
-                    val.ROBSpecified = true;
-                    val.ROB = rob_ztotozneni.JPDNA;
+                    tozn.ROBSpecified = true;
+                    tozn.ROB = rob_ztotozneni.JPDNA;
 
-                    val.DatumNarozeniSpecified = true;
-                    val.DatumNarozeni = _erpData.PacientNarozen;
-                    val.Adresa = Adresa();
+                    tozn.DatumNarozeniSpecified = true;
+                    tozn.DatumNarozeni = _lezData.PacientNarozen;
+                    tozn.Adresa = Adresa();
 
                     break;
 
                 // Any unrecognised or empty mode falls back to JPDNA, so the birth date and
                 // address must be filled in for these patients.
                 default:
-                    val.ROBSpecified = true;
-                    val.ROB = rob_ztotozneni.JPDNA;
+                    tozn.ROBSpecified = true;
+                    tozn.ROB = rob_ztotozneni.JPDNA;
 
-                    val.DatumNarozeniSpecified = true;
-                    val.DatumNarozeni = _erpData.PacientNarozen;
-                    val.Adresa = Adresa();
+                    tozn.DatumNarozeniSpecified = true;
+                    tozn.DatumNarozeni = _lezData.PacientNarozen;
+                    tozn.Adresa = Adresa();
                     break;
             }
 
 
-            return val;
+            return tozn;
         }
 
         private lz_pacient_dotaz_type Pacient()
@@ -276,7 +276,7 @@ namespace SUKL
                 Pacient = Pacient(),
                 Pristupujici = Pristupujici(),
                 PocetMesicuSpecified = true,
-                PocetMesicu = _erpData.LzMesicu,
+                PocetMesicu = _lezData.LzMesicu,
                 PocetZnakuATC = 5
             };
         }

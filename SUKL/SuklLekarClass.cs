@@ -380,7 +380,7 @@ namespace SUKL
             bool _prntBarCode = false;
             int _dy = 5;
 
-            bool _is39pt = false;
+            bool _isCode128 = false;
             int _prnVerze = 1;
             bool _usevertical = false;
 
@@ -408,7 +408,7 @@ namespace SUKL
                             // That font is looked up only when field 3 is not empty.
                             if (_font.Name == "Code 128")
                             {
-                                _is39pt = true;
+                                _isCode128 = true;
                             }
                         }
                     }
@@ -449,25 +449,25 @@ namespace SUKL
                 }
             }
             _lineout = "ZP " + _erpData.PacientZP + "       E-Recept : " + _erpData.ReadMsg();
-            e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+            e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 
             // Each line moves down by the font size plus 5. Example: starting at Y=20 with size
             // 10, the lines fall at 20, 35, 50.
             _prnY = _prnY + _dy + _fontSize;
             _lineout = _erpData.PacientJmeno + " " + _erpData.PacientPrijmeni;
-            e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+            e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 
             _lineout = _erpData.PacientRC;
 
             _prnY = _prnY + _dy + _fontSize;
 
-            e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+            e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 
 			_lineout = "-------------------Vystaveno : " + DateTime.Now.ToString("dd.MM.yyyy");
 
 
 			_prnY = _prnY + _dy + _fontSize;
-			e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+			e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 
 			_prnY = _prnY + _dy + _fontSize;
 
@@ -475,22 +475,22 @@ namespace SUKL
 			{
 				_lineout = _lp.Nazev;
 
-				e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+				e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 				_prnY = _prnY + _dy + _fontSize;
 
 				_lineout = "Forma/Síla/Balení : " + _lp.Forma + " / " + _lp.Sila + " / " + _lp.Baleni;
 
-				e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+				e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 				_prnY = _prnY + _dy + _fontSize;
 
 				_lineout = "Množství : " + _lp.Mnozstvi.ToString();
 
-				e.Graphics.DrawString(_lineout, new Font(_fontType, (float)_fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
+				e.Graphics.DrawString(_lineout, new Font(_fontType, _fontSize), new SolidBrush(System.Drawing.Color.Black), _prnX, _prnY);
 				_prnY = _prnY + _dy + _fontSize;
 			}
 
 			//tisk carovy kód 128
-			if (_prntBarCode && _is39pt)
+			if (_prntBarCode && _isCode128)
 			{
 				try
 				{
@@ -786,8 +786,6 @@ namespace SUKL
 
 			StreamReader _r = new StreamReader(_file.FullName.ToString(), System.Text.Encoding.GetEncoding(852));
 
-			string _radek1 = string.Empty;
-
 			string line;
 			ArrayList _slozky = new ArrayList();
 
@@ -797,7 +795,7 @@ namespace SUKL
 			}
 			_r.Close();
 
-			ErpLekar.slozka_iplp_predpis_type[] _home = new ErpLekar.slozka_iplp_predpis_type[_slozky.Count];
+			ErpLekar.slozka_iplp_predpis_type[] _iplpSlozky = new ErpLekar.slozka_iplp_predpis_type[_slozky.Count];
 
 			for (int _i = 0; _i < _slozky.Count; _i++)
 			{
@@ -828,9 +826,9 @@ namespace SUKL
 						_l.HVLPReg = _ret[3];
 					}
 				}
-				_home[_i] = _l;
+				_iplpSlozky[_i] = _l;
 			}
-			return _home;
+			return _iplpSlozky;
 		}
 
 		private ErpLekar.upozornit_lekare UpozornitLekare(string _u)

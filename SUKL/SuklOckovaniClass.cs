@@ -663,10 +663,10 @@ namespace SUKL
                 _log.AppendLine("Zkontrolujte, zda máte nainstalovány aktualizace WINDOWS");
                 File.WriteAllText("erre.log", _log.ToString(), Encoding.GetEncoding(852));
             }
-            X509Certificate2 key = new X509Certificate2(_cert);
+            X509Certificate2 _cert2 = new X509Certificate2(_cert);
             // The private key comes from the physician's signing certificate loaded in SetLekar,
             // not from the TLS client certificate.
-            SignedXml signedXml = new SignedXml(document) { SigningKey = key.PrivateKey };
+            SignedXml signedXml = new SignedXml(document) { SigningKey = _cert2.PrivateKey };
             signedXml.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
             signedXml.SignedInfo.CanonicalizationMethod = "http://www.w3.org/TR/2001/REC-xml-c14n-20010315";
 
@@ -687,7 +687,7 @@ namespace SUKL
             // so the receiver can identify the signer several ways.
             keyInfoCertificate.AddIssuerSerial(_cert.Issuer, _cert.GetSerialNumberString());
             keyInfo.AddClause(keyInfoCertificate);
-            keyInfo.AddClause(new RSAKeyValue((RSA)key.PublicKey.Key));
+            keyInfo.AddClause(new RSAKeyValue((RSA)_cert2.PublicKey.Key));
             signedXml.KeyInfo = keyInfo;
             // If computing the signature fails, the error is written to erecuzo.log, not erre.log.
             // The unsigned document is still returned and sent.

@@ -351,7 +351,7 @@ namespace SUKL
                 ztype[i].MJ = "bal";
                 ztype[i].ID_ZP_Zdroj = pom.IDZPZdroj;
                 ztype[i].Kod = pom.KodSukl;
-                ztype[i].Mnozstvi = (decimal)pom.Mnozstvi;
+                ztype[i].Mnozstvi = pom.Mnozstvi;
 
                 switch (pom.KodSukl)
                 {
@@ -647,7 +647,7 @@ namespace SUKL
 
             keyInfo.AddClause(keyInfoX509Data);
 
-            keyInfo.AddClause(new RSAKeyValue((RSA)((RSACryptoServiceProvider)cert.PublicKey.Key)));
+            keyInfo.AddClause(new RSAKeyValue((RSACryptoServiceProvider)cert.PublicKey.Key));
 
             signedXml.KeyInfo = keyInfo;
 
